@@ -54,7 +54,7 @@ namespace Welririx.ResourcesManager
 		{
 			get
 			{
-				if(CanAutoLoad(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPPROJKEY))
+				if(CanAutoLoad("GRPPROJKEY"))
 				{
 					LoadByKey();
 				}
@@ -66,7 +66,7 @@ namespace Welririx.ResourcesManager
 				if(_groupProjectManagerBaseData.GRPPROJKEY == NullDefault.IntDefault)
 				{
 					_groupProjectManagerBaseData.GRPPROJKEY = 1;
-					_groupProjectManagerBaseData.SetNotNull(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPPROJKEY);
+					_groupProjectManagerBaseData.SetNotNull("GRPPROJKEY");
 				}
 				oResult = GetChild("Welririx.WorkManagement.GroupProject", "GroupProject", out child);
 				if(oResult[0].Code == 30)     // SUCCESS_NOT_ADDED_TO_CACHE
@@ -78,7 +78,7 @@ namespace Welririx.ResourcesManager
 					if(child != null)
 					{
 						_groupProjectManagerBaseData.GRPPROJKEY = ((IGroupProjectBase) (IGroupProject) child).GroupProjectKey;
-						InternalOnPropertyChanged(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPPROJKEY, _groupProjectManagerBaseData.GRPPROJKEY);
+						InternalOnPropertyChanged("GRPPROJKEY", _groupProjectManagerBaseData.GRPPROJKEY);
 					}
 				}
 				return (IGroupProject) child;
@@ -86,7 +86,7 @@ namespace Welririx.ResourcesManager
 			set
 			{
 				// check if the property is auto loadable
-				if(CanAutoLoad(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPPROJKEY))
+				if(CanAutoLoad("GRPPROJKEY"))
 				{
 					LoadByKey();
 				}
@@ -95,7 +95,7 @@ namespace Welririx.ResourcesManager
 				if((value == null && _groupProjectManagerBaseData.GRPPROJKEY != NullDefault.IntDefault) || 
 					(value != null && _groupProjectManagerBaseData.GRPPROJKEY != ((IGroupProjectBase) value).GroupProjectKey))
 				{
-					_groupProjectManagerBaseData.SetDirty(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPPROJKEY);
+					_groupProjectManagerBaseData.SetDirty("GRPPROJKEY");
 					bFireChangedEvent = true;
 				}
 				
@@ -111,11 +111,11 @@ namespace Welririx.ResourcesManager
 					SetChild("Welririx.WorkManagement.GroupProject", "GroupProject", value);
 					_groupProjectManagerBaseData.GRPPROJKEY = ((IGroupProjectBase) value).GroupProjectKey;
 				}
-				_groupProjectManagerBaseData.SetNotNull(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPPROJKEY);
+				_groupProjectManagerBaseData.SetNotNull("GRPPROJKEY");
 				
 				if(bFireChangedEvent)
 				{
-					InternalOnPropertyChanged(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPPROJKEY, _groupProjectManagerBaseData.GRPPROJKEY);
+					InternalOnPropertyChanged("GRPPROJKEY", _groupProjectManagerBaseData.GRPPROJKEY);
 				}
 			}
 		}
@@ -136,7 +136,7 @@ namespace Welririx.ResourcesManager
 				bool bFireChangedEvent = false;
 				if(_groupProjectManagerBaseData.GRPROJMANKEY != value)
 				{
-					_groupProjectManagerBaseData.SetDirty(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPROJMANKEY);
+					_groupProjectManagerBaseData.SetDirty("GRPROJMANKEY");
 					bFireChangedEvent = true;
 					//-- The object is no longer valid since the key has changed --
 					IsValid = false;
@@ -146,13 +146,13 @@ namespace Welririx.ResourcesManager
 				}
 				if(IsEmptyValue(value))
 				{
-					_groupProjectManagerBaseData.SetNull(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPROJMANKEY);
+					_groupProjectManagerBaseData.SetNull("GRPROJMANKEY");
 					//-- Set it to the NULL value if it is null... --
 					_groupProjectManagerBaseData.GRPROJMANKEY = NullDefault.IntDefault;
 				}
 				else
 				{
-					_groupProjectManagerBaseData.SetNotNull(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPROJMANKEY);
+					_groupProjectManagerBaseData.SetNotNull("GRPROJMANKEY");
 					_groupProjectManagerBaseData.GRPROJMANKEY = value;
 				}
 				if(bNotifyParent)
@@ -162,7 +162,7 @@ namespace Welririx.ResourcesManager
 				}
 				if(bFireChangedEvent)
 				{
-					InternalOnPropertyChanged(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPROJMANKEY, _groupProjectManagerBaseData.GRPROJMANKEY);
+					InternalOnPropertyChanged("GRPROJMANKEY", _groupProjectManagerBaseData.GRPROJMANKEY);
 				}
 			}
 		}
@@ -175,7 +175,7 @@ namespace Welririx.ResourcesManager
 		{
 			get
 			{
-				if(CanAutoLoad(GroupProjectManagerBase.GroupProjectManagerBaseData.MANAGERID))
+				if(CanAutoLoad("MANAGERID"))
 				{
 					LoadByKey();
 				}
@@ -187,7 +187,7 @@ namespace Welririx.ResourcesManager
 				if(_groupProjectManagerBaseData.MANAGERID == NullDefault.StringDefault)
 				{
 					_groupProjectManagerBaseData.MANAGERID = " ";
-					_groupProjectManagerBaseData.SetNotNull(GroupProjectManagerBase.GroupProjectManagerBaseData.MANAGERID);
+					_groupProjectManagerBaseData.SetNotNull("MANAGERID");
 				}
 				oResult = GetChild("Welririx.Resources.Employee", "Manager", out child);
 				if(oResult[0].Code == 30)     // SUCCESS_NOT_ADDED_TO_CACHE
@@ -199,7 +199,7 @@ namespace Welririx.ResourcesManager
 					if(child != null)
 					{
 						_groupProjectManagerBaseData.MANAGERID = ((IEmployeeBase) (IEmployee) child).EmployeeID;
-						InternalOnPropertyChanged(GroupProjectManagerBase.GroupProjectManagerBaseData.MANAGERID, _groupProjectManagerBaseData.MANAGERID);
+						InternalOnPropertyChanged("MANAGERID", _groupProjectManagerBaseData.MANAGERID);
 					}
 				}
 				return (IEmployee) child;
@@ -207,7 +207,7 @@ namespace Welririx.ResourcesManager
 			set
 			{
 				// check if the property is auto loadable
-				if(CanAutoLoad(GroupProjectManagerBase.GroupProjectManagerBaseData.MANAGERID))
+				if(CanAutoLoad("MANAGERID"))
 				{
 					LoadByKey();
 				}
@@ -216,7 +216,7 @@ namespace Welririx.ResourcesManager
 				if((value == null && _groupProjectManagerBaseData.MANAGERID != NullDefault.StringDefault) || 
 					(value != null && _groupProjectManagerBaseData.MANAGERID != ((IEmployeeBase) value).EmployeeID))
 				{
-					_groupProjectManagerBaseData.SetDirty(GroupProjectManagerBase.GroupProjectManagerBaseData.MANAGERID);
+					_groupProjectManagerBaseData.SetDirty("MANAGERID");
 					bFireChangedEvent = true;
 				}
 				
@@ -232,11 +232,11 @@ namespace Welririx.ResourcesManager
 					SetChild("Welririx.Resources.Employee", "Manager", value);
 					_groupProjectManagerBaseData.MANAGERID = ((IEmployeeBase) value).EmployeeID;
 				}
-				_groupProjectManagerBaseData.SetNotNull(GroupProjectManagerBase.GroupProjectManagerBaseData.MANAGERID);
+				_groupProjectManagerBaseData.SetNotNull("MANAGERID");
 				
 				if(bFireChangedEvent)
 				{
-					InternalOnPropertyChanged(GroupProjectManagerBase.GroupProjectManagerBaseData.MANAGERID, _groupProjectManagerBaseData.MANAGERID);
+					InternalOnPropertyChanged("MANAGERID", _groupProjectManagerBaseData.MANAGERID);
 				}
 			}
 		}
@@ -271,7 +271,7 @@ namespace Welririx.ResourcesManager
 			Result oUserExitResult = Result.Success;
 			
 			oResult = base.CheckAllRequired();
-			if(IsNull(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPROJMANKEY) && ComponentStatus != ComponentProcessStatus.Delete)
+			if(IsNull("GRPROJMANKEY") && ComponentStatus != ComponentProcessStatus.Delete)
 			{
 				oResult = oResult.Add(new Result(2074002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] { "GroupProjectMangerKey", "GroupProjectManager"})));
 			}
@@ -293,7 +293,7 @@ namespace Welririx.ResourcesManager
 					oResult = oResult.Add(new Result(2074001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "GroupProject"})));
 					oResult = oResult.Add(tempResult);
 				}
-				else if(IsDirty(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPPROJKEY) && !GroupProject.IsEffective && GroupProject.IsLoaded)
+				else if(IsDirty("GRPPROJKEY") && !GroupProject.IsEffective && GroupProject.IsLoaded)
 				{
 					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "GroupProject"})));
 				}
@@ -311,7 +311,7 @@ namespace Welririx.ResourcesManager
 					oResult = oResult.Add(new Result(2074004, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Manager"})));
 					oResult = oResult.Add(tempResult);
 				}
-				else if(IsDirty(GroupProjectManagerBase.GroupProjectManagerBaseData.MANAGERID) && !Manager.IsEffective && Manager.IsLoaded)
+				else if(IsDirty("MANAGERID") && !Manager.IsEffective && Manager.IsLoaded)
 				{
 					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Manager"})));
 				}
@@ -330,7 +330,7 @@ namespace Welririx.ResourcesManager
 			object objValue = null;
 			switch(name.ToUpper())
 			{
-				case GroupProjectManagerBase.GroupProjectManagerBaseData.ADDBY:
+				case "ADDBY":
 					if(CanAutoLoad(name))
 					{
 						LoadByKey();
@@ -338,7 +338,7 @@ namespace Welririx.ResourcesManager
 					
 					objValue = _groupProjectManagerBaseData.ADDBY;
 					break;
-				case GroupProjectManagerBase.GroupProjectManagerBaseData.ADDDTTM:
+				case "ADDDTTM":
 					if(CanAutoLoad(name))
 					{
 						LoadByKey();
@@ -346,7 +346,7 @@ namespace Welririx.ResourcesManager
 					
 					objValue = _groupProjectManagerBaseData.ADDDTTM;
 					break;
-				case GroupProjectManagerBase.GroupProjectManagerBaseData.GRPPROJKEY:
+				case "GRPPROJKEY":
 					if(CanAutoLoad(name))
 					{
 						LoadByKey();
@@ -354,10 +354,10 @@ namespace Welririx.ResourcesManager
 					
 					objValue = _groupProjectManagerBaseData.GRPPROJKEY;
 					break;
-				case GroupProjectManagerBase.GroupProjectManagerBaseData.GRPROJMANKEY:
+				case "GRPROJMANKEY":
 					objValue = _groupProjectManagerBaseData.GRPROJMANKEY;
 					break;
-				case GroupProjectManagerBase.GroupProjectManagerBaseData.MANAGERID:
+				case "MANAGERID":
 					if(CanAutoLoad(name))
 					{
 						LoadByKey();
@@ -365,7 +365,7 @@ namespace Welririx.ResourcesManager
 					
 					objValue = _groupProjectManagerBaseData.MANAGERID;
 					break;
-				case GroupProjectManagerBase.GroupProjectManagerBaseData.MODBY:
+				case "MODBY":
 					if(CanAutoLoad(name))
 					{
 						LoadByKey();
@@ -373,7 +373,7 @@ namespace Welririx.ResourcesManager
 					
 					objValue = _groupProjectManagerBaseData.MODBY;
 					break;
-				case GroupProjectManagerBase.GroupProjectManagerBaseData.MODDTTM:
+				case "MODDTTM":
 					if(CanAutoLoad(name))
 					{
 						LoadByKey();
@@ -574,7 +574,7 @@ namespace Welririx.ResourcesManager
 			
 			switch(attributeName)
 			{
-				case GroupProjectManagerBase.GroupProjectManagerBaseData.ADDBY:
+				case "ADDBY":
 					if(CanAutoLoad(name))
 					{
 						LoadByKey();
@@ -584,17 +584,17 @@ namespace Welririx.ResourcesManager
 					{
 						if((string)value != _groupProjectManagerBaseData.ADDBY)
 						{
-							_groupProjectManagerBaseData.SetDirty(GroupProjectManagerBase.GroupProjectManagerBaseData.ADDBY);
+							_groupProjectManagerBaseData.SetDirty("ADDBY");
 							_groupProjectManagerBaseData.ADDBY = (string)value;
-							InternalOnPropertyChanged(GroupProjectManagerBase.GroupProjectManagerBaseData.ADDBY, _groupProjectManagerBaseData.ADDBY);
+							InternalOnPropertyChanged("ADDBY", _groupProjectManagerBaseData.ADDBY);
 						}
 						if(IsEmptyValue(value))
 						{
-							_groupProjectManagerBaseData.SetNull(GroupProjectManagerBase.GroupProjectManagerBaseData.ADDBY);
+							_groupProjectManagerBaseData.SetNull("ADDBY");
 						}
 						else
 						{
-							_groupProjectManagerBaseData.SetNotNull(GroupProjectManagerBase.GroupProjectManagerBaseData.ADDBY);
+							_groupProjectManagerBaseData.SetNotNull("ADDBY");
 						}
 					}
 					else
@@ -610,7 +610,7 @@ namespace Welririx.ResourcesManager
 								);
 					}
 					break;
-				case GroupProjectManagerBase.GroupProjectManagerBaseData.ADDDTTM:
+				case "ADDDTTM":
 					if(CanAutoLoad(name))
 					{
 						LoadByKey();
@@ -620,17 +620,17 @@ namespace Welririx.ResourcesManager
 					{
 						if((DateTime)value != _groupProjectManagerBaseData.ADDDTTM)
 						{
-							_groupProjectManagerBaseData.SetDirty(GroupProjectManagerBase.GroupProjectManagerBaseData.ADDDTTM);
+							_groupProjectManagerBaseData.SetDirty("ADDDTTM");
 							_groupProjectManagerBaseData.ADDDTTM = (DateTime)value;
-							InternalOnPropertyChanged(GroupProjectManagerBase.GroupProjectManagerBaseData.ADDDTTM, _groupProjectManagerBaseData.ADDDTTM);
+							InternalOnPropertyChanged("ADDDTTM", _groupProjectManagerBaseData.ADDDTTM);
 						}
 						if(IsEmptyValue(value))
 						{
-							_groupProjectManagerBaseData.SetNull(GroupProjectManagerBase.GroupProjectManagerBaseData.ADDDTTM);
+							_groupProjectManagerBaseData.SetNull("ADDDTTM");
 						}
 						else
 						{
-							_groupProjectManagerBaseData.SetNotNull(GroupProjectManagerBase.GroupProjectManagerBaseData.ADDDTTM);
+							_groupProjectManagerBaseData.SetNotNull("ADDDTTM");
 						}
 					}
 					else
@@ -646,7 +646,7 @@ namespace Welririx.ResourcesManager
 								);
 					}
 					break;
-				case GroupProjectManagerBase.GroupProjectManagerBaseData.GRPPROJKEY:
+				case "GRPPROJKEY":
 					if(CanAutoLoad(name))
 					{
 						LoadByKey();
@@ -656,17 +656,17 @@ namespace Welririx.ResourcesManager
 					{
 						if((int)value != _groupProjectManagerBaseData.GRPPROJKEY)
 						{
-							_groupProjectManagerBaseData.SetDirty(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPPROJKEY);
+							_groupProjectManagerBaseData.SetDirty("GRPPROJKEY");
 							_groupProjectManagerBaseData.GRPPROJKEY = (int)value;
-							InternalOnPropertyChanged(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPPROJKEY, _groupProjectManagerBaseData.GRPPROJKEY);
+							InternalOnPropertyChanged("GRPPROJKEY", _groupProjectManagerBaseData.GRPPROJKEY);
 						}
 						if(IsEmptyValue(value))
 						{
-							_groupProjectManagerBaseData.SetNull(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPPROJKEY);
+							_groupProjectManagerBaseData.SetNull("GRPPROJKEY");
 						}
 						else
 						{
-							_groupProjectManagerBaseData.SetNotNull(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPPROJKEY);
+							_groupProjectManagerBaseData.SetNotNull("GRPPROJKEY");
 						}
 					}
 					else
@@ -682,12 +682,12 @@ namespace Welririx.ResourcesManager
 								);
 					}
 					break;
-				case GroupProjectManagerBase.GroupProjectManagerBaseData.GRPROJMANKEY:
+				case "GRPROJMANKEY":
 					if(value is int)
 					{
 						if((int)value != _groupProjectManagerBaseData.GRPROJMANKEY)
 						{
-							_groupProjectManagerBaseData.SetDirty(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPROJMANKEY);
+							_groupProjectManagerBaseData.SetDirty("GRPROJMANKEY");
 							//-- The object is no longer valid since the key has changed --
 							IsValid = false;
 							//-- The data has been modified, thus the object is no longer loaded --
@@ -695,15 +695,15 @@ namespace Welririx.ResourcesManager
 							_groupProjectManagerBaseData.GRPROJMANKEY = (int)value;
 							//-- Notify our parent (if any) that the key changed --
 							NotifyParent();
-							InternalOnPropertyChanged(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPROJMANKEY, _groupProjectManagerBaseData.GRPROJMANKEY);
+							InternalOnPropertyChanged("GRPROJMANKEY", _groupProjectManagerBaseData.GRPROJMANKEY);
 						}
 						if(IsEmptyValue(value))
 						{
-							_groupProjectManagerBaseData.SetNull(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPROJMANKEY);
+							_groupProjectManagerBaseData.SetNull("GRPROJMANKEY");
 						}
 						else
 						{
-							_groupProjectManagerBaseData.SetNotNull(GroupProjectManagerBase.GroupProjectManagerBaseData.GRPROJMANKEY);
+							_groupProjectManagerBaseData.SetNotNull("GRPROJMANKEY");
 						}
 					}
 					else
@@ -719,7 +719,7 @@ namespace Welririx.ResourcesManager
 								);
 					}
 					break;
-				case GroupProjectManagerBase.GroupProjectManagerBaseData.MANAGERID:
+				case "MANAGERID":
 					if(CanAutoLoad(name))
 					{
 						LoadByKey();
@@ -729,17 +729,17 @@ namespace Welririx.ResourcesManager
 					{
 						if((string)value != _groupProjectManagerBaseData.MANAGERID)
 						{
-							_groupProjectManagerBaseData.SetDirty(GroupProjectManagerBase.GroupProjectManagerBaseData.MANAGERID);
+							_groupProjectManagerBaseData.SetDirty("MANAGERID");
 							_groupProjectManagerBaseData.MANAGERID = (string)value;
-							InternalOnPropertyChanged(GroupProjectManagerBase.GroupProjectManagerBaseData.MANAGERID, _groupProjectManagerBaseData.MANAGERID);
+							InternalOnPropertyChanged("MANAGERID", _groupProjectManagerBaseData.MANAGERID);
 						}
 						if(IsEmptyValue(value))
 						{
-							_groupProjectManagerBaseData.SetNull(GroupProjectManagerBase.GroupProjectManagerBaseData.MANAGERID);
+							_groupProjectManagerBaseData.SetNull("MANAGERID");
 						}
 						else
 						{
-							_groupProjectManagerBaseData.SetNotNull(GroupProjectManagerBase.GroupProjectManagerBaseData.MANAGERID);
+							_groupProjectManagerBaseData.SetNotNull("MANAGERID");
 						}
 					}
 					else
@@ -755,7 +755,7 @@ namespace Welririx.ResourcesManager
 								);
 					}
 					break;
-				case GroupProjectManagerBase.GroupProjectManagerBaseData.MODBY:
+				case "MODBY":
 					if(CanAutoLoad(name))
 					{
 						LoadByKey();
@@ -765,17 +765,17 @@ namespace Welririx.ResourcesManager
 					{
 						if((string)value != _groupProjectManagerBaseData.MODBY)
 						{
-							_groupProjectManagerBaseData.SetDirty(GroupProjectManagerBase.GroupProjectManagerBaseData.MODBY);
+							_groupProjectManagerBaseData.SetDirty("MODBY");
 							_groupProjectManagerBaseData.MODBY = (string)value;
-							InternalOnPropertyChanged(GroupProjectManagerBase.GroupProjectManagerBaseData.MODBY, _groupProjectManagerBaseData.MODBY);
+							InternalOnPropertyChanged("MODBY", _groupProjectManagerBaseData.MODBY);
 						}
 						if(IsEmptyValue(value))
 						{
-							_groupProjectManagerBaseData.SetNull(GroupProjectManagerBase.GroupProjectManagerBaseData.MODBY);
+							_groupProjectManagerBaseData.SetNull("MODBY");
 						}
 						else
 						{
-							_groupProjectManagerBaseData.SetNotNull(GroupProjectManagerBase.GroupProjectManagerBaseData.MODBY);
+							_groupProjectManagerBaseData.SetNotNull("MODBY");
 						}
 					}
 					else
@@ -791,7 +791,7 @@ namespace Welririx.ResourcesManager
 								);
 					}
 					break;
-				case GroupProjectManagerBase.GroupProjectManagerBaseData.MODDTTM:
+				case "MODDTTM":
 					if(CanAutoLoad(name))
 					{
 						LoadByKey();
@@ -801,17 +801,17 @@ namespace Welririx.ResourcesManager
 					{
 						if((DateTime)value != _groupProjectManagerBaseData.MODDTTM)
 						{
-							_groupProjectManagerBaseData.SetDirty(GroupProjectManagerBase.GroupProjectManagerBaseData.MODDTTM);
+							_groupProjectManagerBaseData.SetDirty("MODDTTM");
 							_groupProjectManagerBaseData.MODDTTM = (DateTime)value;
-							InternalOnPropertyChanged(GroupProjectManagerBase.GroupProjectManagerBaseData.MODDTTM, _groupProjectManagerBaseData.MODDTTM);
+							InternalOnPropertyChanged("MODDTTM", _groupProjectManagerBaseData.MODDTTM);
 						}
 						if(IsEmptyValue(value))
 						{
-							_groupProjectManagerBaseData.SetNull(GroupProjectManagerBase.GroupProjectManagerBaseData.MODDTTM);
+							_groupProjectManagerBaseData.SetNull("MODDTTM");
 						}
 						else
 						{
-							_groupProjectManagerBaseData.SetNotNull(GroupProjectManagerBase.GroupProjectManagerBaseData.MODDTTM);
+							_groupProjectManagerBaseData.SetNotNull("MODDTTM");
 						}
 					}
 					else

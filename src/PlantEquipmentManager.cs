@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;

@@ -31,6 +31,7 @@ namespace Welririx.Core.Business
 		int GetColumnIndex(string name);
 		bool IsNull(string name);
 		bool IsDirty(string name);
+		void SetDirty(string name);
 		void ClearDirty();
 
 		/// <summary>The column's value, or null when the column is null.</summary>
