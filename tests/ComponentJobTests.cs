@@ -237,25 +237,5 @@ namespace Welririx.ResourcesManager.Tests
 			missing.Manager = Employee("B2");
 			AssertInvalidRecord(missing.Add(), 2068001, "WorkOrder", "RESMANWO");
 		}
-
-		private GroupProject GroupProject(int key)
-		{
-			return Record<GroupProject>("Welririx.WorkManagement.GroupProject", g => g.GroupProjectKey = key);
-		}
-
-		private ServiceRequest ServiceRequest(int number)
-		{
-			return Record<ServiceRequest>("Welririx.CRM.ServiceRequest", s => s.ServiceRequestNumber = number);
-		}
-
-		private StockArea StockArea(int key)
-		{
-			return Record<StockArea>("Welririx.Inventory.StockArea", s => s.StockAreaKey = key);
-		}
-
-		private WorkOrder WorkOrder(int number)
-		{
-			return Record<WorkOrder>("Welririx.WorkManagement.WorkOrder", w => w.WorkOrderNumber = number);
-		}
 	}
 }

@@ -2,9 +2,12 @@ using System;
 using System.IO;
 using Microsoft.Data.Sqlite;
 using Welririx.AssetManagement;
+using Welririx.CRM;
+using Welririx.Inventory;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Resources;
+using Welririx.WorkManagement;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -60,15 +63,42 @@ namespace Welririx.ResourcesManager.Tests
 			return Record<Asset>("Welririx.AssetManagement.Asset", a => a.AssetKey = key);
 		}
 
+		protected GroupProject GroupProject(int key)
+		{
+			return Record<GroupProject>("Welririx.WorkManagement.GroupProject", g => g.GroupProjectKey = key);
+		}
+
+		protected ServiceRequest ServiceRequest(int number)
+		{
+			return Record<ServiceRequest>("Welririx.CRM.ServiceRequest", s => s.ServiceRequestNumber = number);
+		}
+
+		protected StockArea StockArea(int key)
+		{
+			return Record<StockArea>("Welririx.Inventory.StockArea", s => s.StockAreaKey = key);
+		}
+
+		protected WorkOrder WorkOrder(int number)
+		{
+			return Record<WorkOrder>("Welririx.WorkManagement.WorkOrder", w => w.WorkOrderNumber = number);
+		}
+
+		/// <summary>Adds a new component with the links that <paramref name="link"/> sets.</summary>
+		protected T Added<T>(string moniker, Action<T> link) where T : Component
+		{
+			T component = New<T>(moniker);
+			link(component);
+			Assert.True(component.Add().IsSuccess);
+			return component;
+		}
+
 		/// <summary>
 		/// Adds a new link with the links that <paramref name="link"/> sets, checks its key and audit
 		/// columns, and returns a fresh component given the same key, which loads the row when read.
 		/// </summary>
 		protected T AddAndReload<T>(string moniker, Action<T> link, Func<T, int> key, Action<T, int> setKey) where T : Component
 		{
-			T added = New<T>(moniker);
-			link(added);
-			Assert.True(added.Add().IsSuccess);
+			T added = Added(moniker, link);
 			Assert.True(key(added) > 0);
 			Assert.Equal("tester", added.GetDataValue("ADDBY"));
 			Assert.NotEqual(DateTime.MinValue, added.GetDataValue("ADDDTTM"));
