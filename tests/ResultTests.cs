@@ -32,26 +32,21 @@ namespace Welririx.ResourcesManager.Tests
 		[Fact]
 		public void PlusJoinsBothResultsWithoutChangingThem()
 		{
-			Result failed = new Result(2033001, ResultSeverity.Error, "invalid record");
-			Result joined = failed + Result.Success;
+			Result success = Result.Success;
+			Result joined = success + new Result(2033001, ResultSeverity.Error, "invalid record");
 
 			Assert.False(joined.IsSuccess);
 			Assert.Equal(2033001, joined[0].Code);
+			Assert.True(success.IsSuccess);
 			Assert.True((Result.Success + Result.Success).IsSuccess);
 		}
 
-		[Theory]
-		[InlineData(ResultSeverity.Error)]
-		[InlineData(ResultSeverity.Failure)]
-		[InlineData(ResultSeverity.High)]
-		[InlineData(ResultSeverity.Low)]
-		[InlineData(ResultSeverity.Warning)]
-		[InlineData(ResultSeverity.Recoverable)]
-		[InlineData(ResultSeverity.Debug)]
-		[InlineData(ResultSeverity.Critical)]
-		public void EverySeverityThatTheComponentsPassIsAProblem(ResultSeverity severity)
+		[Fact]
+		public void EverySeverityThatTheComponentsPassIsAProblem()
 		{
-			Assert.False(Result.Success.Add(new Result(28011, severity, "")).IsSuccess);
+			ResultSeverity[] passed = { ResultSeverity.Error, ResultSeverity.ERROR, ResultSeverity.Failure, ResultSeverity.High, ResultSeverity.Low,
+				ResultSeverity.Warning, ResultSeverity.Recoverable, ResultSeverity.Debug, ResultSeverity.Critical, ErrorBase.ERR_TYPE_ERROR };
+			Assert.All(passed, severity => Assert.False(Result.Success.Add(new Result(28011, severity, "")).IsSuccess));
 		}
 
 		[Fact]
