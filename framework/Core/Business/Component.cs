@@ -379,7 +379,7 @@ namespace Welririx.Core.Business
 			return result;
 		}
 
-		private SchemaTable Schema()
+		internal SchemaTable Schema()
 		{
 			GetTheSchemaTable(out SchemaTable table);
 			return table;
@@ -445,7 +445,8 @@ namespace Welririx.Core.Business
 			IsLoaded = true;
 		}
 
-		private static string Where(IEnumerable<string> columns)
+		/// <summary>A WHERE condition that each column equals its parameter.</summary>
+		internal static string Where(IEnumerable<string> columns)
 		{
 			return string.Join(" AND ", columns.Select(c => c + " = @" + c));
 		}

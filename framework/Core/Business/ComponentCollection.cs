@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using Microsoft.Data.Sqlite;
-using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
 {
@@ -47,9 +46,8 @@ namespace Welririx.Core.Business
 		/// <summary>Loads the rows that match every property set on the collection.</summary>
 		public Result Load()
 		{
-			GetTheSchemaTable(out SchemaTable table);
-			List<string> filter = table.Columns.Keys.Where(column => !UnderlyingDataStore.IsNull(column)).ToList();
-			string sql = "SELECT * FROM " + m_sTableName + (filter.Count == 0 ? "" : " WHERE " + string.Join(" AND ", filter.Select(c => c + " = @" + c)));
+			List<string> filter = Schema().Columns.Keys.Where(column => !UnderlyingDataStore.IsNull(column)).ToList();
+			string sql = "SELECT * FROM " + m_sTableName + (filter.Count == 0 ? "" : " WHERE " + Where(filter));
 			m_Items.Clear();
 			using (SqliteCommand command = Command(sql, filter))
 			using (SqliteDataReader reader = command.ExecuteReader())
