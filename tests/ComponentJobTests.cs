@@ -29,6 +29,9 @@ namespace Welririx.ResourcesManager.Tests
 
 			EmployeeManager updated = Reload<EmployeeManager>(Moniker, loaded.EmployeeManagerKey, (l, k) => l.EmployeeManagerKey = k);
 			Assert.Equal("B2", updated.Manager.EmployeeID);
+			Assert.True(updated.SetDataValue("MANAGERID", "B1").IsSuccess);
+			Assert.True(updated.Update().IsSuccess);
+			Assert.Equal("B1", updated.Manager.EmployeeID);
 			Assert.True(updated.Delete().IsSuccess);
 			Assert.Equal(0, Rows("RESMANEMP"));
 

@@ -33,7 +33,8 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// Keeps what <see cref="GetObjectData"/> stored; the values are restored by the base
+		/// Keeps what <see cref="GetObjectData"/> stored; the values, and whether they were loaded (so that
+		/// a loaded copy keeps its changes instead of reading the row again), are restored by the base
 		/// <see cref="SetDefaultValues"/>, which the generated constructors call after this one.
 		/// </summary>
 		protected Component(SerializationInfo info, StreamingContext context)
@@ -103,7 +104,14 @@ namespace Welririx.Core.Business
 			{
 				foreach (SerializationEntry entry in m_RestoreInfo)
 				{
-					UnderlyingDataStore.SetValue(entry.Name, entry.Value);
+					if (entry.Name == nameof(IsLoaded))
+					{
+						IsLoaded = Convert.ToBoolean(entry.Value);
+					}
+					else
+					{
+						UnderlyingDataStore.SetValue(entry.Name, entry.Value);
+					}
 				}
 				m_RestoreInfo = null;
 			}
@@ -115,6 +123,7 @@ namespace Welririx.Core.Business
 			{
 				info.AddValue(field.Name, UnderlyingDataStore.GetValue(field.Name));
 			}
+			info.AddValue(nameof(IsLoaded), IsLoaded);
 		}
 
 		protected bool IsNull(string name)
@@ -144,8 +153,17 @@ namespace Welririx.Core.Business
 			}
 		}
 
+		/// <summary>
+		/// Raises the property-changed event. A link column set to another key than its cached child's
+		/// drops that child, so the property reads the record that the column now names.
+		/// </summary>
 		protected void InternalOnPropertyChanged(string name, object value)
 		{
+			if (Schema().Columns.TryGetValue(name.ToUpperInvariant(), out SchemaColumn column) && column.FKeyColName != null
+				&& m_Children.TryGetValue(column.CommonID, out IComponent child) && !Equals(((Component)child).UnderlyingDataStore.GetValue(column.FKeyColName), value))
+			{
+				m_Children.Remove(column.CommonID);
+			}
 			PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(name));
 		}
 
