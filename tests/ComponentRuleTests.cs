@@ -95,7 +95,7 @@ namespace Welririx.ResourcesManager.Tests
 		{
 			EmployeeManager link = Link(Employee("W1"), Employee("B1"));
 			Assert.True(link.Add().IsSuccess);
-			link.Manager = Employee("B2");
+			link.Manager = Employee("B2", expired: true);
 
 			DataContractSerializer serializer = new DataContractSerializer(typeof(EmployeeManager));
 			MemoryStream stream = new MemoryStream();
@@ -107,8 +107,8 @@ namespace Welririx.ResourcesManager.Tests
 			Assert.Equal("W1", copy.GetDataValue("EMPLOYEEID"));
 			Assert.Equal(link.GetDataValue("ADDDTTM"), copy.GetDataValue("ADDDTTM"));
 			Assert.Equal(" ", copy.GetDataValue("CURMANAGER"));
-			Assert.True(copy.Update().IsSuccess);
-			Assert.Equal("B2", Reload<EmployeeManager>(Moniker, link.EmployeeManagerKey, (l, k) => l.EmployeeManagerKey = k).Manager.EmployeeID);
+			Assert.Equal("B2", copy.GetDataValue("MANAGERID"));
+			Assert.Equal(2029, copy.Update()[0].Code);
 		}
 
 		[Fact]

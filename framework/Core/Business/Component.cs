@@ -33,8 +33,8 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// Keeps what <see cref="GetObjectData"/> stored; the values, and whether they were loaded (so that
-		/// a loaded copy keeps its changes instead of reading the row again), are restored by the base
+		/// Keeps what <see cref="GetObjectData"/> stored; the values, whether they were loaded and which
+		/// were changed (so that a copy keeps its changes and their checks), are restored by the base
 		/// <see cref="SetDefaultValues"/>, which the generated constructors call after this one.
 		/// </summary>
 		protected Component(SerializationInfo info, StreamingContext context)
@@ -102,16 +102,25 @@ namespace Welririx.Core.Business
 		{
 			if (m_RestoreInfo != null)
 			{
+				string dirty = "";
 				foreach (SerializationEntry entry in m_RestoreInfo)
 				{
 					if (entry.Name == nameof(IsLoaded))
 					{
 						IsLoaded = Convert.ToBoolean(entry.Value);
 					}
+					else if (entry.Name == nameof(IsDirty))
+					{
+						dirty = (string)entry.Value;
+					}
 					else
 					{
 						UnderlyingDataStore.SetValue(entry.Name, entry.Value);
 					}
+				}
+				foreach (string name in dirty.Split(',', StringSplitOptions.RemoveEmptyEntries))
+				{
+					UnderlyingDataStore.SetDirty(name);
 				}
 				m_RestoreInfo = null;
 			}
@@ -119,11 +128,13 @@ namespace Welririx.Core.Business
 
 		public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			foreach (FieldInfo field in UnderlyingDataStore.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+			FieldInfo[] fields = UnderlyingDataStore.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance);
+			foreach (FieldInfo field in fields)
 			{
 				info.AddValue(field.Name, UnderlyingDataStore.GetValue(field.Name));
 			}
 			info.AddValue(nameof(IsLoaded), IsLoaded);
+			info.AddValue(nameof(IsDirty), string.Join(",", fields.Where(field => IsDirty(field.Name)).Select(field => field.Name)));
 		}
 
 		protected bool IsNull(string name)
