@@ -643,7 +643,7 @@ namespace Welririx.ResourcesManager
                         oTable.ProductFamily = "ResourcesManager";
 						oTable.HasNullRec = true;												// Table can contain a null rec (Table has RMNULLREC column)
 						oTable.Moniker = "Welririx.ResourcesManager.EmployeeManager";				// Schema table moniker
-						oTable.TableType = (TableType)'L';							// Schema table type. L - linking table.
+						oTable.TableType = TableType.Linked;							// Schema table type. L - linking table.
 						
 					
 						//Add schema columns
