@@ -28,35 +28,35 @@ namespace Welririx.ResourcesManager
 
 
         /// <summary>
-        /// Check to see if any Equipment exist for this Manager
+        /// Checks to see if the fleet equipment is available for another Manager
         /// </summary>
-        /// <returns>True, if can delete, false if cannot</returns>
+        /// <returns>True, if no Manager is linked to the equipment yet, false if one is</returns>
         public bool IsFleetEquipmentAvailable()
         {
-            bool bCanDelete = true;
+            bool bAvailable = true;
 
             // The collection is created by moniker through ServerApplication with the current
-            // UserInfo; if that returns null no load happens and the method reports that deletion
-            // is allowed.
+            // UserInfo; if that returns null no load happens and the method reports the equipment
+            // as available.
             IFleetEquipmentManagerCollection colEqpManager = (IFleetEquipmentManagerCollection)ServerApplication.NewComponent("Welririx.ResourcesManager.FleetEquipmentManagerCollection"
                     , null, UserInfo);
 
             if (colEqpManager != null)
             {
                 // Filters on the asset key of this record, so any assignment for the same asset,
-                // including this record itself, counts against deletion.
+                // including this record itself, counts against availability.
                 colEqpManager.Asset = Asset.AssetKey;
                 colEqpManager.Load();
 
-                // Any loaded row at all blocks deletion; an empty collection leaves the result
+                // Any loaded row at all makes it unavailable; an empty collection leaves the result
                 // true.
                 if (colEqpManager.Count > 0)
                 {
-                    bCanDelete = false;
+                    bAvailable = false;
                 }
             }
 
-            return bCanDelete;
+            return bAvailable;
         }
 
         /// <summary>

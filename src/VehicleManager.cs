@@ -31,7 +31,7 @@ namespace Welririx.ResourcesManager
         /// <returns></returns>
         public bool IsVehicleAvailable()
         {
-            bool isVhicleAvailable = true;
+            bool isVehicleAvailable = true;
 
             // The collection is created by moniker through the server, so the cast can yield null;
             // in that case the vehicle is reported as available.
@@ -46,12 +46,12 @@ namespace Welririx.ResourcesManager
 
                 if (vehicleMgrCollection.Count > 0)
                 {
-                    isVhicleAvailable = false;
+                    isVehicleAvailable = false;
                 }
 
             }
      
-           return isVhicleAvailable;            
+           return isVehicleAvailable;            
         }
         /// <summary>
         /// Adds the component to the server
