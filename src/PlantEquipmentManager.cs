@@ -38,7 +38,7 @@ namespace Welririx.ResourcesManager
 			// The lookup goes through a collection filtered on this record's asset, so any
 			// existing link for the asset counts, including this record itself if it is already
 			// saved.
-			IPlantEquipmentManagerCollection coll = (IPlantEquipmentManagerCollection)Welririx.Core.ServerApplication.NewComponent("Welririx.ResourcesManager.PlantEquipmentManagerCollection", (IComponent)null, UserInfo);
+			IPlantEquipmentManagerCollection coll = (IPlantEquipmentManagerCollection)Welririx.Core.ServerApplication.NewComponent("Welririx.ResourcesManager.PlantEquipmentManagerCollection", null, UserInfo);
 			if (coll != null)
 			{
 				coll.Asset = this.Asset.AssetKey;

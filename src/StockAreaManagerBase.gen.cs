@@ -141,23 +141,23 @@ namespace Welririx.ResourcesManager
 			    if (CanAutoLoad("MANAGERID")) LoadByKey();
 				
                 Result retVal = null;
-                IComponent zz = null;
+                IComponent oComponent = null;
                 if (_stockAreaManagerBaseData.MANAGERID == NullDefault.StringDefault)
                 {
                 	_stockAreaManagerBaseData.MANAGERID = " ";
 					_stockAreaManagerBaseData.SetNotNull("MANAGERID");
                 }
-				retVal = GetChild("Welririx.Resources.Employee", "Manager", ref zz, true);
+				retVal = GetChild("Welririx.Resources.Employee", "Manager", ref oComponent, true);
  				if (retVal[0].Code == 30) //Result of SUCCESS_NULL_FKEY means the child exists but has a NULL fkey to this parent.
  				{
-					((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)zz).EmployeeID = _stockAreaManagerBaseData.MANAGERID;
+					((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)oComponent).EmployeeID = _stockAreaManagerBaseData.MANAGERID;
 				}
-				else if (zz != null)
+				else if (oComponent != null)
 			    {
-			        _stockAreaManagerBaseData.MANAGERID = ((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)zz).EmployeeID;
+			        _stockAreaManagerBaseData.MANAGERID = ((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)oComponent).EmployeeID;
 			        InternalOnPropertyChanged("MANAGERID", _stockAreaManagerBaseData.MANAGERID);
 			    }
-			    return (Welririx.Resources.IEmployee) zz;
+			    return (Welririx.Resources.IEmployee) oComponent;
 			}
 			
 			set
@@ -198,23 +198,23 @@ namespace Welririx.ResourcesManager
 			    if (CanAutoLoad("STKAREAKEY")) LoadByKey();
 				
                 Result retVal = null;
-                IComponent zz = null;
+                IComponent oComponent = null;
                 if (_stockAreaManagerBaseData.STKAREAKEY == NullDefault.IntDefault)
                 {
                 	_stockAreaManagerBaseData.STKAREAKEY = 1;
 					_stockAreaManagerBaseData.SetNotNull("STKAREAKEY");
                 }
-				retVal = GetChild("Welririx.Inventory.StockArea", "StockArea", ref zz, true);
+				retVal = GetChild("Welririx.Inventory.StockArea", "StockArea", ref oComponent, true);
  				if (retVal[0].Code == 30) //Result of SUCCESS_NULL_FKEY means the child exists but has a NULL fkey to this parent.
  				{
-					((Welririx.Inventory.IStockAreaBase)(Welririx.Inventory.IStockArea)zz).StockAreaKey = _stockAreaManagerBaseData.STKAREAKEY;
+					((Welririx.Inventory.IStockAreaBase)(Welririx.Inventory.IStockArea)oComponent).StockAreaKey = _stockAreaManagerBaseData.STKAREAKEY;
 				}
-				else if (zz != null)
+				else if (oComponent != null)
 			    {
-			        _stockAreaManagerBaseData.STKAREAKEY = ((Welririx.Inventory.IStockAreaBase)(Welririx.Inventory.IStockArea)zz).StockAreaKey;
+			        _stockAreaManagerBaseData.STKAREAKEY = ((Welririx.Inventory.IStockAreaBase)(Welririx.Inventory.IStockArea)oComponent).StockAreaKey;
 			        InternalOnPropertyChanged("STKAREAKEY", _stockAreaManagerBaseData.STKAREAKEY);
 			    }
-			    return (Welririx.Inventory.IStockArea) zz;
+			    return (Welririx.Inventory.IStockArea) oComponent;
 			}
 			
 			set
