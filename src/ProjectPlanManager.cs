@@ -33,7 +33,7 @@ namespace Welririx.ResourcesManager
 		#endregion
 
 
-		#region Data SacredTransactionFunctions		
+		#region Data TransactionFunctions		
 		/// <summary>
 		/// Runs AddInternal inside a named transaction; commit happens only when AddInternal
 		/// succeeds, so a failed or throwing insert leaves nothing written and the rollback result
