@@ -184,7 +184,7 @@ namespace Welririx.ResourcesManager
                 }
 
 				oResult = this.GetChild("Welririx.Resources.Employee", "CurrentManager", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == ComponentResultCodes.CHILD_MARKED_FOR_LOAD)
 				{
 					((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)oComponent)).EmployeeID = _employeeManagerBaseData.CURMANAGER;
 				}
@@ -250,7 +250,7 @@ namespace Welririx.ResourcesManager
                 }
 
 				oResult = this.GetChild("Welririx.Resources.Employee", "Employee", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == ComponentResultCodes.CHILD_MARKED_FOR_LOAD)
 				{
 					((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)oComponent)).EmployeeID = _employeeManagerBaseData.EMPLOYEEID;
 				}
@@ -318,7 +318,7 @@ namespace Welririx.ResourcesManager
                 }
 
 				oResult = this.GetChild("Welririx.Resources.Employee", "Manager", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == ComponentResultCodes.CHILD_MARKED_FOR_LOAD)
 				{
 					((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)oComponent)).EmployeeID = _employeeManagerBaseData.MANAGERID;
 				}

@@ -167,7 +167,7 @@ namespace Welririx.ResourcesManager
 				switch (res[0].Code)
 				{
 					//Result Code: 2035030 - Component_InfoChildRecordNull
-					case 30:
+					case ComponentResultCodes.CHILD_MARKED_FOR_LOAD:
 						((Welririx.AssetManagement.IAssetBase)(Welririx.AssetManagement.IAsset)value).AssetKey = _fleetEquipmentManagerBaseData.COMPKEY;
 						break;
 				    default:
@@ -243,7 +243,7 @@ namespace Welririx.ResourcesManager
                 switch (res[0].Code)
                 {
                     //Result Code: 2035030 - Component_InfoChildRecordNull
-                    case 30:
+                    case ComponentResultCodes.CHILD_MARKED_FOR_LOAD:
                         ((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)value).EmployeeID = _fleetEquipmentManagerBaseData.CURMANAGER;
                         break;
                     default:
@@ -354,7 +354,7 @@ namespace Welririx.ResourcesManager
 				switch (res[0].Code)
 				{
 					//Result Code: 2035030 - Component_InfoChildRecordNull
-					case 30:
+					case ComponentResultCodes.CHILD_MARKED_FOR_LOAD:
 						((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)value).EmployeeID = _fleetEquipmentManagerBaseData.MANAGERID;
 						break;
 				    default:

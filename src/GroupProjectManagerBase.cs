@@ -69,7 +69,7 @@ namespace Welririx.ResourcesManager
 					_groupProjectManagerBaseData.SetNotNull("GRPPROJKEY");
 				}
 				oResult = GetChild("Welririx.WorkManagement.GroupProject", "GroupProject", out child);
-				if(oResult[0].Code == 30)     // SUCCESS_NOT_ADDED_TO_CACHE
+				if(oResult[0].Code == ComponentResultCodes.CHILD_MARKED_FOR_LOAD)     // SUCCESS_NOT_ADDED_TO_CACHE
 				{
 					((IGroupProjectBase) (IGroupProject) child).GroupProjectKey = _groupProjectManagerBaseData.GRPPROJKEY;
 				}
@@ -190,7 +190,7 @@ namespace Welririx.ResourcesManager
 					_groupProjectManagerBaseData.SetNotNull("MANAGERID");
 				}
 				oResult = GetChild("Welririx.Resources.Employee", "Manager", out child);
-				if(oResult[0].Code == 30)     // SUCCESS_NOT_ADDED_TO_CACHE
+				if(oResult[0].Code == ComponentResultCodes.CHILD_MARKED_FOR_LOAD)     // SUCCESS_NOT_ADDED_TO_CACHE
 				{
 					((IEmployeeBase) (IEmployee) child).EmployeeID = _groupProjectManagerBaseData.MANAGERID;
 				}

@@ -122,7 +122,7 @@ namespace Welririx.ResourcesManager
 				   _projectPlanManagerBaseData.SetNotNull("MANAGERID");
 				}
 				result = GetChild("Welririx.Resources.Employee", "Manager", out oComponent);
-				if (result[0].Code == 30) {
+				if (result[0].Code == ComponentResultCodes.CHILD_MARKED_FOR_LOAD) {
 					((IEmployeeBase) oComponent).EmployeeID = _projectPlanManagerBaseData.MANAGERID;
 				} else if (oComponent != null) {
 					_projectPlanManagerBaseData.MANAGERID = ((IEmployeeBase) oComponent).EmployeeID;

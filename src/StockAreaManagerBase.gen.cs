@@ -148,7 +148,7 @@ namespace Welririx.ResourcesManager
 					_stockAreaManagerBaseData.SetNotNull("MANAGERID");
                 }
 				retVal = GetChild("Welririx.Resources.Employee", "Manager", ref oComponent, true);
- 				if (retVal[0].Code == 30) //Result of SUCCESS_NULL_FKEY means the child exists but has a NULL fkey to this parent.
+ 				if (retVal[0].Code == ComponentResultCodes.CHILD_MARKED_FOR_LOAD) //Result of SUCCESS_NULL_FKEY means the child exists but has a NULL fkey to this parent.
  				{
 					((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)oComponent).EmployeeID = _stockAreaManagerBaseData.MANAGERID;
 				}
@@ -205,7 +205,7 @@ namespace Welririx.ResourcesManager
 					_stockAreaManagerBaseData.SetNotNull("STKAREAKEY");
                 }
 				retVal = GetChild("Welririx.Inventory.StockArea", "StockArea", ref oComponent, true);
- 				if (retVal[0].Code == 30) //Result of SUCCESS_NULL_FKEY means the child exists but has a NULL fkey to this parent.
+ 				if (retVal[0].Code == ComponentResultCodes.CHILD_MARKED_FOR_LOAD) //Result of SUCCESS_NULL_FKEY means the child exists but has a NULL fkey to this parent.
  				{
 					((Welririx.Inventory.IStockAreaBase)(Welririx.Inventory.IStockArea)oComponent).StockAreaKey = _stockAreaManagerBaseData.STKAREAKEY;
 				}

@@ -100,7 +100,7 @@ namespace Welririx.ResourcesManager
 					_trustedSupervisorManagerBaseData.SetNotNull("MANAGERID");
 				}
 				rslt = GetChild("Welririx.Resources.Employee", "Manager", ref oComponent, true); 
-				if (rslt[0].Code == 30)
+				if (rslt[0].Code == ComponentResultCodes.CHILD_MARKED_FOR_LOAD)
 				{
 					// As no Employee found, we will store the record's ID to retrieve it later.
 					((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee) oComponent)).EmployeeID = _trustedSupervisorManagerBaseData.MANAGERID;
@@ -167,7 +167,7 @@ namespace Welririx.ResourcesManager
 					_trustedSupervisorManagerBaseData.SetNotNull("TSUPID");
 				}
 				rslt = GetChild("Welririx.Resources.Employee", "TrustedSupervisor", ref oComponent, true); 
-				if (rslt[0].Code == 30)
+				if (rslt[0].Code == ComponentResultCodes.CHILD_MARKED_FOR_LOAD)
 				{
 					// As no Employee found, we will store the record's ID to retrieve it later.
 					((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee) oComponent)).EmployeeID = _trustedSupervisorManagerBaseData.TSUPID;

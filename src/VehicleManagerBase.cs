@@ -223,7 +223,7 @@ namespace Welririx.ResourcesManager
                 localResult = this.GetChild(
                     "Welririx.AssetManagement.Asset", "Asset", ref childComponent, true);
 
-                if (localResult[0].Code == 30)
+                if (localResult[0].Code == ComponentResultCodes.CHILD_MARKED_FOR_LOAD)
                 {
                     ((Welririx.AssetManagement.IAssetBase)childComponent).AssetKey = this._vehicleManagerBaseData.COMPKEY;
                 }
@@ -319,7 +319,7 @@ namespace Welririx.ResourcesManager
                 localResult = this.GetChild(
                     "Welririx.Resources.Employee", "CurrentManager", ref childComponent, true);
 
-                if (localResult[0].Code == 30)
+                if (localResult[0].Code == ComponentResultCodes.CHILD_MARKED_FOR_LOAD)
                 {
                     ((Welririx.Resources.IEmployeeBase)childComponent).EmployeeID = this._vehicleManagerBaseData.CURMANAGER;
                 }
@@ -409,7 +409,7 @@ namespace Welririx.ResourcesManager
                 localResult = this.GetChild(
                     "Welririx.Resources.Employee", "Manager", ref childComponent, true);
 
-                if (localResult[0].Code == 30)
+                if (localResult[0].Code == ComponentResultCodes.CHILD_MARKED_FOR_LOAD)
                 {
                     ((Welririx.Resources.IEmployeeBase)childComponent).EmployeeID = this._vehicleManagerBaseData.MANAGERID;
                 }

@@ -39,7 +39,7 @@ namespace Welririx.ResourcesManager
 				  _workOrderManagerBaseData.SetNotNull("MANAGERID");
 				}
 				theResult = GetChild("Welririx.Resources.Employee", "Manager", ref childComponent, true);
-				if (theResult[0].Code == 30)
+				if (theResult[0].Code == Welririx.Core.ComponentResultCodes.CHILD_MARKED_FOR_LOAD)
 				{
 					((Welririx.Resources.IEmployeeBase)((System.Object)childComponent)).EmployeeID = _workOrderManagerBaseData.MANAGERID;
 				}
@@ -95,7 +95,7 @@ namespace Welririx.ResourcesManager
 				  _workOrderManagerBaseData.SetNotNull("HISTKEY");
 				}
 				theResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref childComponent, true);
-				if (theResult[0].Code == 30)
+				if (theResult[0].Code == Welririx.Core.ComponentResultCodes.CHILD_MARKED_FOR_LOAD)
 				{
 					((Welririx.WorkManagement.IWorkOrderBase)((System.Object)childComponent)).WorkOrderNumber = _workOrderManagerBaseData.HISTKEY;
 				}
