@@ -68,7 +68,7 @@ namespace Welririx.ResourcesManager
                     ChangeMade = true;
                 }
                 
-                if (IsEmptyValue((System.Object)value))
+                if (IsEmptyValue(value))
                 {
                     _trustedSupervisorManagerBaseData.SetNull("INQFLAG");
                     _trustedSupervisorManagerBaseData.INQFLAG = NullDefault.StringDefault;
@@ -128,7 +128,7 @@ namespace Welririx.ResourcesManager
                     ChangeMade = true;
                     this.IsValid = false;
                     
-                    if (IsEmptyValue((System.Object)value))
+                    if (IsEmptyValue(value))
                     {
                         this.TrustedSupervisorMangerID = NullDefault.IntDefault;
                     }
@@ -195,7 +195,7 @@ namespace Welririx.ResourcesManager
                     ChangeMade = true;
                     this.IsValid = false;
                     
-                    if (IsEmptyValue((System.Object)value))
+                    if (IsEmptyValue(value))
                     {
                         this.TrustedSupervisorMangerID = NullDefault.IntDefault;
                     }
@@ -239,7 +239,7 @@ namespace Welririx.ResourcesManager
                     ResetParent = true;
                 }
                 
-                if (IsEmptyValue((System.Object)value))
+                if (IsEmptyValue(value))
                 {
                     _trustedSupervisorManagerBaseData.SetNull("TSUPMANID");
                     _trustedSupervisorManagerBaseData.TSUPMANID = NullDefault.IntDefault;

@@ -41,14 +41,14 @@ namespace Welririx.ResourcesManager
 				theResult = GetChild("Welririx.Resources.Employee", "Manager", ref childComponent, true);
 				if (theResult[0].Code == Welririx.Core.ComponentResultCodes.CHILD_MARKED_FOR_LOAD)
 				{
-					((Welririx.Resources.IEmployeeBase)((System.Object)childComponent)).EmployeeID = _workOrderManagerBaseData.MANAGERID;
+					((Welririx.Resources.IEmployeeBase)childComponent).EmployeeID = _workOrderManagerBaseData.MANAGERID;
 				}
 				else if (childComponent != null)
 				{
-					_workOrderManagerBaseData.MANAGERID = ((Welririx.Resources.IEmployeeBase)((System.Object)childComponent)).EmployeeID;
+					_workOrderManagerBaseData.MANAGERID = ((Welririx.Resources.IEmployeeBase)childComponent).EmployeeID;
 					InternalOnPropertyChanged("MANAGERID", _workOrderManagerBaseData.MANAGERID);
 				}
-				return ((Welririx.Resources.IEmployee)((System.Object)childComponent));
+				return ((Welririx.Resources.IEmployee)childComponent);
 			}
 			set
 			{
@@ -97,14 +97,14 @@ namespace Welririx.ResourcesManager
 				theResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref childComponent, true);
 				if (theResult[0].Code == Welririx.Core.ComponentResultCodes.CHILD_MARKED_FOR_LOAD)
 				{
-					((Welririx.WorkManagement.IWorkOrderBase)((System.Object)childComponent)).WorkOrderNumber = _workOrderManagerBaseData.HISTKEY;
+					((Welririx.WorkManagement.IWorkOrderBase)childComponent).WorkOrderNumber = _workOrderManagerBaseData.HISTKEY;
 				}
 				else if (childComponent != null)
 				{
-					_workOrderManagerBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrderBase)((System.Object)childComponent)).WorkOrderNumber;
+					_workOrderManagerBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrderBase)childComponent).WorkOrderNumber;
 					InternalOnPropertyChanged("HISTKEY", _workOrderManagerBaseData.HISTKEY);
 				}
-				return ((Welririx.WorkManagement.IWorkOrder)((System.Object)childComponent));
+				return ((Welririx.WorkManagement.IWorkOrder)childComponent);
 			}
 			set
 			{
