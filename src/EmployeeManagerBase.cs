@@ -455,7 +455,7 @@ namespace Welririx.ResourcesManager
 			{
 				oResult = this.CurrentManager.CheckInDatabase();
 				if (!oResult.IsSuccess) { oReturnValue = oReturnValue.Add(new Result(2033005, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "CurrentManager"))); oReturnValue = oReturnValue.Add(oResult); }
-				else if(this.IsDirty("CURMANAGER") && !this.CurrentManager.IsEffective && this.CurrentManager.IsLoaded) { oReturnValue = oReturnValue.Add(new Result(2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "CurrentManager"))); }
+				else if(this.IsDirty("CURMANAGER") && !this.CurrentManager.IsEffective && this.CurrentManager.IsLoaded) { oReturnValue = oReturnValue.Add(new Result(ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "CurrentManager"))); }
 				else { this.CurrentManager = this.CurrentManager; }
 			}
 
@@ -464,7 +464,7 @@ namespace Welririx.ResourcesManager
 			{
 				oResult = this.Employee.CheckInDatabase();
 				if (!oResult.IsSuccess) { oReturnValue = oReturnValue.Add(new Result(2033001, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "Employee"))); oReturnValue = oReturnValue.Add(oResult); }
-				else if(this.IsDirty("EMPLOYEEID") && !this.Employee.IsEffective && this.Employee.IsLoaded) { oReturnValue = oReturnValue.Add(new Result(2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "Employee"))); }
+				else if(this.IsDirty("EMPLOYEEID") && !this.Employee.IsEffective && this.Employee.IsLoaded) { oReturnValue = oReturnValue.Add(new Result(ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "Employee"))); }
 				else { this.Employee = this.Employee; }
 			}
 
@@ -473,7 +473,7 @@ namespace Welririx.ResourcesManager
 			{
 				oResult = this.Manager.CheckInDatabase();
 				if (!oResult.IsSuccess) { oReturnValue = oReturnValue.Add(new Result(2033004, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "Manager"))); oReturnValue = oReturnValue.Add(oResult); }
-				else if(this.IsDirty("MANAGERID") && !this.Manager.IsEffective && this.Manager.IsLoaded) { oReturnValue = oReturnValue.Add(new Result(2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "Manager"))); }
+				else if(this.IsDirty("MANAGERID") && !this.Manager.IsEffective && this.Manager.IsLoaded) { oReturnValue = oReturnValue.Add(new Result(ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "Manager"))); }
 				else { this.Manager = this.Manager; }
 			}
 

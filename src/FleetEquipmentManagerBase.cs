@@ -474,7 +474,7 @@ namespace Welririx.ResourcesManager
 					&& ((Welririx.Core.Business.IReadOnlyComponent)Asset).IsLoaded)
 				{
 					// Result Code: 2029 - Component_ErrorNotEffective [ResultSeverity.High] 'Unable to process this action. The specified record for the {0} field is not effective in the current time period.'
-					res = res.Add(new Result(2029, ResultSeverity.High, LoadLocalString("Component_ErrorNotEffective", new string[] { "Asset" })));
+					res = res.Add(new Result(ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, ResultSeverity.High, LoadLocalString("Component_ErrorNotEffective", new string[] { "Asset" })));
 				}
 				else
                 {
@@ -494,7 +494,7 @@ namespace Welririx.ResourcesManager
 					&& ((Welririx.Core.Business.IReadOnlyComponent)CurrentManager).IsLoaded)
 				{
 					// Result Code: 2029 - Component_ErrorNotEffective [ResultSeverity.High] 'Unable to process this action. The specified record for the {0} field is not effective in the current time period.'
-					res = res.Add(new Result(2029, ResultSeverity.High, LoadLocalString("Component_ErrorNotEffective", new string[] { "CurrentManager" })));
+					res = res.Add(new Result(ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, ResultSeverity.High, LoadLocalString("Component_ErrorNotEffective", new string[] { "CurrentManager" })));
 				}
 				else
                 {
@@ -514,7 +514,7 @@ namespace Welririx.ResourcesManager
 					&& ((Welririx.Core.Business.IReadOnlyComponent)Manager).IsLoaded)
 				{
 					// Result Code: 2029 - Component_ErrorNotEffective [ResultSeverity.High] 'Unable to process this action. The specified record for the {0} field is not effective in the current time period.'
-					res = res.Add(new Result(2029, ResultSeverity.High, LoadLocalString("Component_ErrorNotEffective", new string[] { "Manager" })));
+					res = res.Add(new Result(ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, ResultSeverity.High, LoadLocalString("Component_ErrorNotEffective", new string[] { "Manager" })));
 				}
 				else
                 {

@@ -295,7 +295,7 @@ namespace Welririx.ResourcesManager
 				}
 				else if(IsDirty("GRPPROJKEY") && !GroupProject.IsEffective && GroupProject.IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "GroupProject"})));
+					oResult = oResult.Add(new Result(ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "GroupProject"})));
 				}
 				else
 				{
@@ -313,7 +313,7 @@ namespace Welririx.ResourcesManager
 				}
 				else if(IsDirty("MANAGERID") && !Manager.IsEffective && Manager.IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Manager"})));
+					oResult = oResult.Add(new Result(ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Manager"})));
 				}
 				else
 				{

@@ -273,7 +273,7 @@ namespace Welririx.ResourcesManager
 					result = result.Add(new Result(1563001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Manager"})));
 					result = result.Add(result2);
 				} else if (IsDirty("MANAGERID") && ((IComponent)this.Manager).IsEffective == false && ((IReadOnlyComponent)this.Manager).IsLoaded == true) {
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Manager"})));
+					result = result.Add(new Result(ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Manager"})));
 				} else {
 					// Reattach our keys in case the keys have changed since the
 					// Employee component was loaded.

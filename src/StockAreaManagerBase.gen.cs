@@ -340,7 +340,7 @@ namespace Welririx.ResourcesManager
                 }
                 else if (IsDirty("MANAGERID") && !Manager.IsEffective && Manager.IsLoaded)
                 {
-                    results = results.Add(new Result( 2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[1] {"Manager"})));
+                    results = results.Add(new Result( ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[1] {"Manager"})));
                 }
                 else
                 {
@@ -358,7 +358,7 @@ namespace Welririx.ResourcesManager
                 }
                 else if (IsDirty("STKAREAKEY") && !StockArea.IsEffective && StockArea.IsLoaded)
                 {
-                    results = results.Add(new Result( 2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[1] {"StockArea"})));
+                    results = results.Add(new Result( ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[1] {"StockArea"})));
                 }
                 else
                 {

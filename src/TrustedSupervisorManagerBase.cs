@@ -322,7 +322,7 @@ namespace Welririx.ResourcesManager
                 }
                 else if (this.IsDirty("MANAGERID") && !((Welririx.Core.Business.IComponent) this.Manager).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent) this.Manager).IsLoaded)
                 {
-                    rslt = rslt.Add(new Welririx.Core.Result(2029, ResultSeverity.Recoverable, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "Manager" })));
+                    rslt = rslt.Add(new Welririx.Core.Result(ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, ResultSeverity.Recoverable, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "Manager" })));
                 }
                 else
                 {
@@ -339,7 +339,7 @@ namespace Welririx.ResourcesManager
                 }
                 else if (this.IsDirty("TSUPID") && !((Welririx.Core.Business.IComponent) this.TrustedSupervisor).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent) this.TrustedSupervisor).IsLoaded)
                 {
-                    rslt = rslt.Add(new Welririx.Core.Result(2029, ResultSeverity.Recoverable, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "TrustedSupervisor" })));
+                    rslt = rslt.Add(new Welririx.Core.Result(ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, ResultSeverity.Recoverable, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "TrustedSupervisor" })));
                 }
                 else
                 {

@@ -642,7 +642,7 @@ namespace Welririx.ResourcesManager
                         ((IReadOnlyComponent)this.Asset).IsLoaded)
                     {
                         // Failure: VehicleManager [Asset] is not Effective - can't save.
-                        retResult = retResult.Add(new Result(2029,
+                        retResult = retResult.Add(new Result(ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE,
                                                              ResultSeverity.Error,
                                                              LoadLocalString("Component_ErrorNotEffective",
                                                                              new string[] { "Asset" })));
@@ -677,7 +677,7 @@ namespace Welririx.ResourcesManager
                         ((IReadOnlyComponent)this.CurrentManager).IsLoaded)
                     {
                         // Failure: VehicleManager [CurrentManager] is not Effective - can't save.
-                        retResult = retResult.Add(new Result(2029,
+                        retResult = retResult.Add(new Result(ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE,
                                                              ResultSeverity.Error,
                                                              LoadLocalString("Component_ErrorNotEffective",
                                                                              new string[] { "CurrentManager" })));
@@ -712,7 +712,7 @@ namespace Welririx.ResourcesManager
                         ((IReadOnlyComponent)this.Manager).IsLoaded)
                     {
                         // Failure: VehicleManager [Manager] is not Effective - can't save.
-                        retResult = retResult.Add(new Result(2029,
+                        retResult = retResult.Add(new Result(ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE,
                                                              ResultSeverity.Error,
                                                              LoadLocalString("Component_ErrorNotEffective",
                                                                              new string[] { "Manager" })));

@@ -223,7 +223,7 @@ namespace Welririx.ResourcesManager
 				}
 				else if (IsDirty("MANAGERID") && !((Welririx.Core.Business.IComponent)Manager).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)Manager).IsLoaded)
 				{
-					op = op.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Debug, base.LoadLocalString("Component_ErrorNotEffective", "Manager")));
+					op = op.Add(new Welririx.Core.Result(Welririx.Core.ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, Welririx.Core.ResultSeverity.Debug, base.LoadLocalString("Component_ErrorNotEffective", "Manager")));
 				}
 				else
 				{
@@ -240,7 +240,7 @@ namespace Welririx.ResourcesManager
 				}
 				else if (IsDirty("HISTKEY") && !((Welririx.Core.Business.IComponent)WorkOrder).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)WorkOrder).IsLoaded)
 				{
-					op = op.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Debug, base.LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
+					op = op.Add(new Welririx.Core.Result(Welririx.Core.ResultCodes.COMPONENT_ERROR_NOT_EFFECTIVE, Welririx.Core.ResultSeverity.Debug, base.LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
 				}
 				else
 				{
