@@ -860,7 +860,7 @@ namespace Welririx.ResourcesManager
                     }
 					else
 					{
-                    	oReturnValue = new Result(28011, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", System.Convert.ToString(value)));
+                    	oReturnValue = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -884,7 +884,7 @@ namespace Welririx.ResourcesManager
                     }
 					else
 					{
-                    	oReturnValue = new Result(28011, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", System.Convert.ToString(value)));
+                    	oReturnValue = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "CURMANAGER":
@@ -908,7 +908,7 @@ namespace Welririx.ResourcesManager
                     }
 					else
 					{
-                    	oReturnValue = new Result(28011, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", System.Convert.ToString(value)));
+                    	oReturnValue = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "EMPLOYEEID":
@@ -934,7 +934,7 @@ namespace Welririx.ResourcesManager
                     }
 					else
 					{
-	                    oReturnValue = new Result(28011, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", System.Convert.ToString(value)));
+	                    oReturnValue = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "EMPMANKEY":
@@ -960,7 +960,7 @@ namespace Welririx.ResourcesManager
                     }
 					else
 					{
-                    	oReturnValue = new Result(28011, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.Int32", System.Convert.ToString(value)));
+                    	oReturnValue = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "MANAGERID":
@@ -986,7 +986,7 @@ namespace Welririx.ResourcesManager
                     }
 					else
 					{
-                    	oReturnValue = new Result(28011, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", System.Convert.ToString(value)));
+                    	oReturnValue = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -1010,7 +1010,7 @@ namespace Welririx.ResourcesManager
                     }
 					else
 					{
-                    	oReturnValue = new Result(28011, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", System.Convert.ToString(value)));
+                    	oReturnValue = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -1034,7 +1034,7 @@ namespace Welririx.ResourcesManager
                     }
 					else
 					{
-                    	oReturnValue = new Result(28011, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", System.Convert.ToString(value)));
+                    	oReturnValue = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Failure, LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				default:

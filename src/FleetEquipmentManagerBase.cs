@@ -839,7 +839,7 @@ namespace Welririx.ResourcesManager
 					else
 					{
 						// Result Code: 28011 - Component_ErrorInvalidValue [ResultSeverity.Low] 'Unable to process this action. Invalid value ({2}) for {0}: Expecting {1}.'
-						res = new Result(28011, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						res = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "ADDDTTM":
@@ -868,7 +868,7 @@ namespace Welririx.ResourcesManager
 					else
 					{
 						// Result Code: 28011 - Component_ErrorInvalidValue [ResultSeverity.Low] 'Unable to process this action. Invalid value ({2}) for {0}: Expecting {1}.'
-						res = new Result(28011, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						res = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				case "COMPKEY":
@@ -903,7 +903,7 @@ namespace Welririx.ResourcesManager
 					else
 					{
 						// Result Code: 28011 - Component_ErrorInvalidValue [ResultSeverity.Low] 'Unable to process this action. Invalid value ({2}) for {0}: Expecting {1}.'
-						res = new Result(28011, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						res = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				case "CURMANAGER":
@@ -932,7 +932,7 @@ namespace Welririx.ResourcesManager
 					else
 					{
 						// Result Code: 28011 - Component_ErrorInvalidValue [ResultSeverity.Low] 'Unable to process this action. Invalid value ({2}) for {0}: Expecting {1}.'
-						res = new Result(28011, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						res = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "FEQMANKEY":
@@ -960,7 +960,7 @@ namespace Welririx.ResourcesManager
 					else
 					{
 						// Result Code: 28011 - Component_ErrorInvalidValue [ResultSeverity.Low] 'Unable to process this action. Invalid value ({2}) for {0}: Expecting {1}.'
-						res = new Result(28011, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						res = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				case "MANAGERID":
@@ -995,7 +995,7 @@ namespace Welririx.ResourcesManager
 					else
 					{
 						// Result Code: 28011 - Component_ErrorInvalidValue [ResultSeverity.Low] 'Unable to process this action. Invalid value ({2}) for {0}: Expecting {1}.'
-						res = new Result(28011, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						res = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "MODBY":
@@ -1024,7 +1024,7 @@ namespace Welririx.ResourcesManager
 					else
 					{
 						// Result Code: 28011 - Component_ErrorInvalidValue [ResultSeverity.Low] 'Unable to process this action. Invalid value ({2}) for {0}: Expecting {1}.'
-						res = new Result(28011, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						res = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "MODDTTM":
@@ -1053,7 +1053,7 @@ namespace Welririx.ResourcesManager
 					else
 					{
 						// Result Code: 28011 - Component_ErrorInvalidValue [ResultSeverity.Low] 'Unable to process this action. Invalid value ({2}) for {0}: Expecting {1}.'
-						res = new Result(28011, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						res = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Low, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 

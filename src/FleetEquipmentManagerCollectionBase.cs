@@ -405,7 +405,7 @@ namespace Welririx.ResourcesManager
                     else
                     {
                         errors = new Result(
-                            28011L
+                            ResultCodes.COMPONENT_ERROR_INVALID_VALUE
                             ,
                             ResultSeverity.Error
                             ,
@@ -438,7 +438,7 @@ namespace Welririx.ResourcesManager
                     else
                     {
                         errors = new Result(
-                            28011L
+                            ResultCodes.COMPONENT_ERROR_INVALID_VALUE
                             ,
                             ResultSeverity.Error
                             ,
@@ -470,7 +470,7 @@ namespace Welririx.ResourcesManager
                     else
                     {
                         errors = new Result(
-                            28011L
+                            ResultCodes.COMPONENT_ERROR_INVALID_VALUE
                             ,
                             ResultSeverity.Error
                             ,
@@ -509,7 +509,7 @@ namespace Welririx.ResourcesManager
                     else
                     {
                         errors = new Result(
-                            28011L
+                            ResultCodes.COMPONENT_ERROR_INVALID_VALUE
                             ,
                             ResultSeverity.Error
                             ,

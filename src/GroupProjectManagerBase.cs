@@ -599,7 +599,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						oResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 									new string[] 
 									{
 										name,
@@ -635,7 +635,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						oResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 									new string[] 
 									{
 										name,
@@ -671,7 +671,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						oResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 									new string[] 
 									{
 										name,
@@ -708,7 +708,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						oResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 									new string[] 
 									{
 										name,
@@ -744,7 +744,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						oResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 									new string[] 
 									{
 										name,
@@ -780,7 +780,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						oResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 									new string[] 
 									{
 										name,
@@ -816,7 +816,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						oResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 									new string[] 
 									{
 										name,

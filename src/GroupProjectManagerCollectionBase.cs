@@ -260,7 +260,7 @@ namespace Welririx.ResourcesManager
 							_groupProjectManagerBaseData.SetNotNull("GRPPROJKEY");
 					}	
 					else					
-						result = new Result(28011L, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", 
+						result = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32", Convert.ToString(value)));
 					break;
 				}	
@@ -288,7 +288,7 @@ namespace Welririx.ResourcesManager
 							_groupProjectManagerBaseData.SetNotNull("GRPROJMANKEY");
 					}	
 					else					
-						result = new Result(28011L, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", 
+						result = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32", Convert.ToString(value)));
 					break;
 				}	
@@ -310,7 +310,7 @@ namespace Welririx.ResourcesManager
 							_groupProjectManagerBaseData.SetNotNull("MANAGERID");
 					}	
 					else					
-						result = new Result(28011L, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", 
+						result = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.String", Convert.ToString(value)));
 					break;
 				}	

@@ -529,7 +529,7 @@ namespace Welririx.ResourcesManager
 						   _projectPlanManagerBaseData.SetNotNull("ADDBY");
 						}
 					} else {
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM":
@@ -548,7 +548,7 @@ namespace Welririx.ResourcesManager
 						   _projectPlanManagerBaseData.SetNotNull("ADDDTTM");
 						}
 					} else {
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "MANAGERID":
@@ -567,7 +567,7 @@ namespace Welririx.ResourcesManager
 						   _projectPlanManagerBaseData.SetNotNull("MANAGERID");
 						}
 					} else {
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY":
@@ -586,7 +586,7 @@ namespace Welririx.ResourcesManager
 						   _projectPlanManagerBaseData.SetNotNull("MODBY");
 						}
 					} else {
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM":
@@ -605,7 +605,7 @@ namespace Welririx.ResourcesManager
 						   _projectPlanManagerBaseData.SetNotNull("MODDTTM");
 						}
 					} else {
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "PPLANKEY":
@@ -624,7 +624,7 @@ namespace Welririx.ResourcesManager
 						   _projectPlanManagerBaseData.SetNotNull("PPLANKEY");
 						}
 					} else {
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "PPMANKEY":
@@ -643,7 +643,7 @@ namespace Welririx.ResourcesManager
 						   _projectPlanManagerBaseData.SetNotNull("PPMANKEY");
 						}
 					} else {
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				default:

@@ -637,7 +637,7 @@ namespace Welririx.ResourcesManager
 				    }
 				    else
 				    {
-                        retVal = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
 				    }
 				    break;
 				case "ADDDTTM":
@@ -662,7 +662,7 @@ namespace Welririx.ResourcesManager
 				    }
 				    else
 				    {
-                        retVal = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)}));
+                        retVal = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)}));
 				    }
 				    break;
 				case "MANAGERID":
@@ -689,7 +689,7 @@ namespace Welririx.ResourcesManager
 				    }
 				    else
 				    {
-                        retVal = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
 				    }
 				    break;
 				case "MODBY":
@@ -714,7 +714,7 @@ namespace Welririx.ResourcesManager
 				    }
 				    else
 				    {
-                        retVal = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
 				    }
 				    break;
 				case "MODDTTM":
@@ -739,7 +739,7 @@ namespace Welririx.ResourcesManager
 				    }
 				    else
 				    {
-                        retVal = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)}));
+                        retVal = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)}));
 				    }
 				    break;
 				case "STKAREAKEY":
@@ -766,7 +766,7 @@ namespace Welririx.ResourcesManager
 				    }
 				    else
 				    {
-                        retVal = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)}));
+                        retVal = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)}));
 				    }
 				    break;
 				case "STKAREAMANKEY":
@@ -792,7 +792,7 @@ namespace Welririx.ResourcesManager
 				    }
 				    else
 				    {
-                        retVal = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)}));
+                        retVal = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)}));
 				    }
 				    break;
                 default:

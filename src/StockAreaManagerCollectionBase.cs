@@ -329,7 +329,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						result += new Result(28011,
+						result += new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE,
 							ResultSeverity.Error,LoadLocalString(@"Component_ErrorInvalidValue",name ,@"System.String", Convert.ToString(value)));
 					}
 					break;
@@ -366,7 +366,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						result += new Result(28011,
+						result += new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE,
 							ResultSeverity.Error,LoadLocalString(@"Component_ErrorInvalidValue",name ,@"System.Int32", Convert.ToString(value)));
 					}
 					break;
@@ -396,7 +396,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						result += new Result(28011,
+						result += new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE,
 							ResultSeverity.Error,LoadLocalString(@"Component_ErrorInvalidValue",name ,@"System.Int32", Convert.ToString(value)));
 					}
 					break;

@@ -633,7 +633,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        rslt = new Welririx.Core.Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        rslt = new Welririx.Core.Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
                 case "ADDDTTM" :
@@ -661,7 +661,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        rslt = new Welririx.Core.Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                        rslt = new Welririx.Core.Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     break;
                 case "INQFLAG" :
@@ -689,7 +689,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        rslt = new Welririx.Core.Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        rslt = new Welririx.Core.Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
                 case "MANAGERID" :
@@ -722,7 +722,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        rslt = new Welririx.Core.Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        rslt = new Welririx.Core.Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
                 case "MODBY" :
@@ -750,7 +750,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        rslt = new Welririx.Core.Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        rslt = new Welririx.Core.Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
                 case "MODDTTM" :
@@ -778,7 +778,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        rslt = new Welririx.Core.Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                        rslt = new Welririx.Core.Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     break;
                 case "TSUPID" :
@@ -811,7 +811,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        rslt = new Welririx.Core.Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        rslt = new Welririx.Core.Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
                 case "TSUPMANID" :
@@ -840,7 +840,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        rslt = new Welririx.Core.Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                        rslt = new Welririx.Core.Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     break;
                 default:

@@ -1106,7 +1106,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        retResult = new Result(28011,
+                        retResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE,
                                                ResultSeverity.Warning,
                                                LoadLocalString(
                                                    "Component_ErrorInvalidValue",
@@ -1141,7 +1141,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        retResult = new Result(28011,
+                        retResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE,
                                                ResultSeverity.Warning,
                                                LoadLocalString(
                                                    "Component_ErrorInvalidValue",
@@ -1182,7 +1182,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        retResult = new Result(28011,
+                        retResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE,
                                                ResultSeverity.Warning,
                                                LoadLocalString(
                                                    "Component_ErrorInvalidValue",
@@ -1217,7 +1217,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        retResult = new Result(28011,
+                        retResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE,
                                                ResultSeverity.Warning,
                                                LoadLocalString(
                                                    "Component_ErrorInvalidValue",
@@ -1258,7 +1258,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        retResult = new Result(28011,
+                        retResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE,
                                                ResultSeverity.Warning,
                                                LoadLocalString(
                                                    "Component_ErrorInvalidValue",
@@ -1293,7 +1293,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        retResult = new Result(28011,
+                        retResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE,
                                                ResultSeverity.Warning,
                                                LoadLocalString(
                                                    "Component_ErrorInvalidValue",
@@ -1328,7 +1328,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        retResult = new Result(28011,
+                        retResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE,
                                                ResultSeverity.Warning,
                                                LoadLocalString(
                                                    "Component_ErrorInvalidValue",
@@ -1368,7 +1368,7 @@ namespace Welririx.ResourcesManager
                     }
                     else
                     {
-                        retResult = new Result(28011,
+                        retResult = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE,
                                                ResultSeverity.Warning,
                                                LoadLocalString(
                                                    "Component_ErrorInvalidValue",

@@ -345,7 +345,7 @@ namespace Welririx.ResourcesManager
                             _vehicleManagerBaseData.SetNotNull("COMPKEY");
 					}
 					else
-						res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));break;
+						res = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));break;
 				case "CURMANAGER":
 					if(this.CanAutoLoad(name))
 						LoadByKey();
@@ -366,7 +366,7 @@ namespace Welririx.ResourcesManager
                             _vehicleManagerBaseData.SetNotNull("CURMANAGER");
 					}
 					else
-						res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));break;
+						res = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));break;
 				case "MANAGERID":
 					if(this.CanAutoLoad(name))
 						LoadByKey();
@@ -393,7 +393,7 @@ namespace Welririx.ResourcesManager
                             _vehicleManagerBaseData.SetNotNull("MANAGERID");
 					}
 					else
-						res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));break;
+						res = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));break;
 				case "VEHMANKEY":
 					if (value is int)
 					{
@@ -415,7 +415,7 @@ namespace Welririx.ResourcesManager
                             _vehicleManagerBaseData.SetNotNull("VEHMANKEY");
 					}
 					else
-						res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));break;
+						res = new Result(ResultCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));break;
 				default:
 					res = base.SetDataValue(name, value);
 					break;

@@ -505,7 +505,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						op = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						op = new Welririx.Core.Result(Welririx.Core.ResultCodes.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -532,7 +532,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						op = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						op = new Welririx.Core.Result(Welririx.Core.ResultCodes.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "HISTKEY":
@@ -559,7 +559,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						op = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						op = new Welririx.Core.Result(Welririx.Core.ResultCodes.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "MANAGERID":
@@ -586,7 +586,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						op = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						op = new Welririx.Core.Result(Welririx.Core.ResultCodes.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -613,7 +613,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						op = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						op = new Welririx.Core.Result(Welririx.Core.ResultCodes.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -640,7 +640,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						op = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						op = new Welririx.Core.Result(Welririx.Core.ResultCodes.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "WOMANKEY":
@@ -667,7 +667,7 @@ namespace Welririx.ResourcesManager
 					}
 					else
 					{
-						op = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						op = new Welririx.Core.Result(Welririx.Core.ResultCodes.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				default:
