@@ -43,14 +43,14 @@ namespace Welririx.ResourcesManager.Tests
 		/// <summary>Adds a record of a neighbouring module, optionally expired a day ago.</summary>
 		protected T Record<T>(string moniker, Action<T> setKey, bool expired = false) where T : Component
 		{
-			T record = New<T>(moniker);
-			setKey(record);
-			if (expired)
+			return Added<T>(moniker, record =>
 			{
-				record.SetDataValue("EXPDTTM", DateTime.Now.AddDays(-1));
-			}
-			Assert.True(record.Add().IsSuccess);
-			return record;
+				setKey(record);
+				if (expired)
+				{
+					record.SetDataValue("EXPDTTM", DateTime.Now.AddDays(-1));
+				}
+			});
 		}
 
 		protected Employee Employee(string id, bool expired = false)
